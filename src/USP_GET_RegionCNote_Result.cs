@@ -1,0 +1,30 @@
+using System;
+
+namespace rallaZo
+{
+    public partial class USP_GET_RegionCNote_Result
+    {
+        /// <summary>
+        /// This has the same columns as USP_GET_RegionCNoteReceivedList_Result apart from ZId, but
+        /// the order differs. Entity Framework maps by name, so the order does not matter.
+        /// </summary>
+        public int CNoteRId { get; set; }
+        public Nullable<int> RegionId { get; set; }
+        public Nullable<int> ProductId { get; set; }
+        public Nullable<System.DateTime> CNoteRDate { get; set; }
+        public string Prefix { get; set; }
+        public string StartNo { get; set; }
+        public string EndNo { get; set; }
+        public Nullable<decimal> Qty { get; set; }
+        public Nullable<bool> Status { get; set; }
+        public Nullable<int> CreatedBy { get; set; }
+        public Nullable<System.DateTime> CreatedOn { get; set; }
+        public Nullable<int> UpdatedBy { get; set; }
+        public Nullable<System.DateTime> UpdatedOn { get; set; }
+        public Nullable<bool> IsReceived { get; set; }
+        public Nullable<int> ReceivedBy { get; set; }
+        public Nullable<System.DateTime> ReceivedOn { get; set; }
+        public string RegionOfficeName { get; set; }
+        public string ProductName { get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+using System; 
+using System.Data.Common; 
+using System.Data.Entity; 
+using System.Data.Entity.Core.EntityClient; 
+using System.Runtime.CompilerServices; 
+using System.Linq.Expressions; 
+using System.Xml.Serialization; 
+
+namespace rallaZo
+{
+    /// <summary>
+    /// One period row of the monthly branch outgoing summary.
+    /// </summary>
+    public class USP_RPT_OutgoingSummary_ByMonth_Branch_Result
+    { 
+        #region Scalar Properties
+
+		/// <summary>
+		/// BookingDate holds the period as text.
+		/// </summary>
+		public string BookingDate { get; set; }
+
+		public Nullable<int> TotalConsignment { get; set; }
+
+		public Nullable<int> TotalWeightKgs { get; set; }
+
+		public Nullable<decimal> TotalCash { get; set; }
+
+		public Nullable<decimal> TotalCredit { get; set; }
+
+		public Nullable<decimal> TotalToPay { get; set; }
+
+		public Nullable<decimal> TotalAmount { get; set; }
+
+		public string CityName { get; set; }
+
+		public Nullable<int> TotalPcs { get; set; }
+
+		public int Destination { get; set; }
+
+		public int BranchId { get; set; }
+
+		public int ClientID { get; set; }
+
+		/// <summary>
+		/// MailerId is non-nullable, so the result must always include it.
+		/// </summary>
+		public int MailerId { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+namespace rallaZo
+{
+    using System;
+    
+    public partial class USP_SEL_Booking_Details_ByGUID_Result
+    {
+        /// <summary>
+        /// This shape is identical to USP_SEL_Booking_Details_Result, but the two are distinct
+        /// types with no conversion between them.
+        /// </summary>
+        public long BDID { get; set; }
+        public Nullable<int> BookingId { get; set; }
+        public string PCNote { get; set; }
+        /// <summary>
+        /// WtKg and WtGrm split the weight into whole kilograms and grams, while ChWt is a single
+        /// decimal.
+        /// </summary>
+        public Nullable<int> WtKg { get; set; }
+        public Nullable<int> WtGrm { get; set; }
+        public string GUID { get; set; }
+        public Nullable<decimal> ChWt { get; set; }
+        public string ItemName { get; set; }
+        public string ItemCategory { get; set; }
+        public Nullable<int> ItemQty { get; set; }
+        public Nullable<decimal> ItemWT { get; set; }
+        public string ItemRatePer { get; set; }
+        public Nullable<decimal> ItemRate { get; set; }
+        public Nullable<decimal> BookingAmount { get; set; }
+    }
+}
