@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using System.Data.Objects;
 
 namespace rallaZo
 {
