@@ -63,5 +63,21 @@ namespace rallaZo.Tests
             Assert.Equal(0, first["TotalWeightGms"]);
             Assert.Equal(2, returnId.Value);
         }
+
+        [Fact]
+        public void NullInAPlainIntColumnFailsTheReadWhileANullableColumnReadsNull()
+        {
+            using (var db = new torneLorEntities())
+            {
+                StandInServer.Stage("USP_SEL_ClientTATSummary", new { ClientID = (int?)null, CompanyName = "Shree Textiles", CityCount = (int?)12 });
+                var error = Assert.Throws<System.Data.ConstraintException>(() => db.USP_SEL_ClientTATSummary(3, 41).ToList());
+                Assert.Contains("ClientID", error.Message);
+
+                StandInServer.Stage("USP_SEL_ClientTATSummary", new { ClientID = (int?)41, CompanyName = "Shree Textiles", CityCount = (int?)null });
+                var summary = db.USP_SEL_ClientTATSummary(3, 41).Single();
+                Assert.Equal(41, summary.ClientID);
+                Assert.Null(summary.CityCount);
+            }
+        }
     }
 }

@@ -174,11 +174,7 @@ namespace SqlServerStandIn
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => StandInServer.Execute(CommandText, parameters);
 
-        public override int ExecuteNonQuery()
-        {
-            using (var reader = ExecuteReader()) return reader.RecordsAffected;
-        }
-
+        public override int ExecuteNonQuery() => throw new NotSupportedException();
         public override object ExecuteScalar() => throw new NotSupportedException();
         public override void Cancel() { }
         public override void Prepare() { }
