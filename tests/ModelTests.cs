@@ -11,9 +11,8 @@ using Xunit;
 
 namespace rallaZo.Tests
 {
-    public class ModelTests
+    public class ModelTests : JobTest
     {
-        public ModelTests() => StandInServer.Reset();
 
         [Fact]
         public void EveryProcedureMethodRunsThroughTheModel()
