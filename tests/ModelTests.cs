@@ -27,7 +27,7 @@ namespace rallaZo.Tests
                     if (resultType != null)
                         StandInServer.Stage(method.Name, Activator.CreateInstance(resultType));
                     var args = method.GetParameters().Select(p => p.ParameterType == typeof(ObjectParameter)
-                        ? new ObjectParameter(char.ToUpperInvariant(p.Name[0]) + p.Name.Substring(1), typeof(int))
+                        ? Output(char.ToUpperInvariant(p.Name[0]) + p.Name.Substring(1))
                         : null).ToArray();
 
                     var returned = method.Invoke(db, args);
@@ -47,7 +47,7 @@ namespace rallaZo.Tests
         [Fact]
         public void NullReachesTheProcedureAsNullWhileEmptyAndFalseStay()
         {
-            var returnId = new ObjectParameter("ReturnId", typeof(int));
+            var returnId = Output("ReturnId");
             using (var db = new torneLorEntities())
             {
                 db.USP_INS_UPD_LocalOutwardMaster(null, 3, "", "LO/0001", null, null, null, 12, 0, 4, null, false, 1, 7, null, returnId);
